@@ -33,7 +33,6 @@ namespace Toolbar
             statusStrip.Renderer = renderer;
 
             Form form = new Form();
-            form.Text = "Toolbar";
             form.Controls.Add(layout);
             form.Controls.Add(statusStrip);
             Application.Run(form);
