@@ -19,7 +19,8 @@ namespace HelixIEAddon
         {
             if (e.ToolStrip.GetType() == typeof(System.Windows.Forms.ToolStripDropDownMenu))
             {
-              e.Graphics.DrawRectangle(new Pen(Color.FromArgb(145, 145, 145), 2), e.AffectedBounds);
+              using (Pen pen = new Pen(Color.FromArgb(145, 145, 145), 2))
+                  e.Graphics.DrawRectangle(pen, e.AffectedBounds);
             }
             else if (e.ToolStrip.GetType() == typeof(System.Windows.Forms.StatusStrip))
             {

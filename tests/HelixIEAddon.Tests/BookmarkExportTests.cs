@@ -53,6 +53,16 @@ namespace HelixIEAddon.Tests
             Assert.True(File.Exists(SettingsFile(home)));
         }
 
+        [Fact]
+        public void KeepsSettingsAndFailsWhenDestCannotBeWritten()
+        {
+            string home = NewConfigHome(WithLinks);
+
+            Run(home, home, 1); // DEST is a folder
+
+            Assert.True(File.Exists(SettingsFile(home)));
+        }
+
         private static string NewConfigHome(string buttons)
         {
             string home = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
@@ -66,7 +76,7 @@ namespace HelixIEAddon.Tests
             return Path.Combine(home, "HelixIEAddon", "GlobalSettings.xml");
         }
 
-        private static void Run(string configHome, string dest)
+        private static void Run(string configHome, string dest, int exitCode = 0)
         {
             string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "HelixIEAddon.exe");
             ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + exe + "\"" + (dest == null ? "" : " \"" + dest + "\""));
@@ -75,7 +85,7 @@ namespace HelixIEAddon.Tests
             using (Process process = Process.Start(start))
             {
                 process.WaitForExit();
-                Assert.Equal(0, process.ExitCode);
+                Assert.Equal(exitCode, process.ExitCode);
             }
         }
     }

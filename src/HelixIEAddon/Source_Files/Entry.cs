@@ -112,14 +112,16 @@ namespace HelixIEAddon.Source_Files
                     writer = new StreamWriter(destFile, true);
 
                     writer.WriteLine(jsonText);
+                    writer.Flush();
+                    // purge any residual data, only once the bookmarks are written
+                    GlobalData.Instance.purgeLegacySetting();
                 }
                 catch (Exception e)
                 {
-
+                    Environment.ExitCode = 1;
                 }
                 finally
                 {
-                    // The purge below runs even when opening or writing the file failed.
                     try
                     {
                         if (writer != null)
@@ -130,8 +132,6 @@ namespace HelixIEAddon.Source_Files
                     catch (Exception e)
                     {
                     }
-                    // purge any residual data
-                    GlobalData.Instance.purgeLegacySetting();
                 }
             }
         }
