@@ -7,12 +7,12 @@ namespace HelixIEAddon.Source_Files
   /// </summary>
   public  class BookMark
     {
-        private List<List<Item>> x;
+        private List<List<Item>> _data;
 
         public List<List<Item>> data
         {
-            get { return x; }
-            set { x = value; }
+            get { return _data; }
+            set { _data = value; }
         }
     }
 }
