@@ -25,12 +25,12 @@ namespace HelixIEAddon.Source_Files
             if (GlobalData.Instance.FindIT2BKExist)
                 return;
             CustomButtonData[] cbd = gs.getCustomButton();
-            BookMark b2 = new BookMark();
-            b2.data = new List<List<Item>>();
-            List<Item> folders2 = new List<Item>();
-            b2.data.Add(folders2);
-            List<Item> urls2 = new List<Item>();
-            b2.data.Add(urls2);
+            BookMark bookmark = new BookMark();
+            bookmark.data = new List<List<Item>>();
+            List<Item> folders = new List<Item>();
+            bookmark.data.Add(folders);
+            List<Item> urls = new List<Item>();
+            bookmark.data.Add(urls);
             if (cbd != null)
             {
                 int idc = 0;
@@ -43,21 +43,21 @@ namespace HelixIEAddon.Source_Files
                     // Buttons with ImageIndex 0 to 4 are skipped and take no id.
                     if (cbData.ImageIndex >= 0 && cbData.ImageIndex <= 4)
                         continue;
-                    Item item1 = new Item();
-                    item1.id = idc;
-                    item1.level = "0";
+                    Item buttonItem = new Item();
+                    buttonItem.id = idc;
+                    buttonItem.level = "0";
                     // A button becomes a folder whenever it has a UrlTitles array, even an empty
                     // one.
                     if (cbData.UrlTitles != null)
-                        item1.folder = true;
+                        buttonItem.folder = true;
                     else
-                        item1.folder = false;
+                        buttonItem.folder = false;
 
-                    item1.parent = null;
-                    item1.title = cbData.Title;
-                    item1.tooltip = cbData.Tooltip;
-                    item1.url = cbData.Url;
-                    folders2.Add(item1);
+                    buttonItem.parent = null;
+                    buttonItem.title = cbData.Title;
+                    buttonItem.tooltip = cbData.Tooltip;
+                    buttonItem.url = cbData.Url;
+                    folders.Add(buttonItem);
 
                     // Buttons and links share one id counter. A button with two links takes 0, its
                     // links take 1 and 2, and the next button takes 3.
@@ -66,24 +66,24 @@ namespace HelixIEAddon.Source_Files
                     {
                         for (int j = 0; j < cbData.UrlTitles.Length; j++)
                         {
-                            Item item2 = new Item();
-                            item2.id = idc;
-                            item2.level = "1";
-                            item2.folder = false;
-                            item2.parent = item1.id;
-                            item2.title = cbData.UrlTitles[j];
+                            Item linkItem = new Item();
+                            linkItem.id = idc;
+                            linkItem.level = "1";
+                            linkItem.folder = false;
+                            linkItem.parent = buttonItem.id;
+                            linkItem.title = cbData.UrlTitles[j];
 
                             if (cbData.UrlList != null)
                             {
                                 // UrlList is indexed in step with UrlTitles, so it needs at least
                                 // as many entries. When it is null, the link has no url.
-                                item2.url = cbData.UrlList[j];
+                                linkItem.url = cbData.UrlList[j];
                             }
                             if (cbData.UrlTitles != null)
                             {
-                                item2.tooltip = cbData.UrlTitles[j];
+                                linkItem.tooltip = cbData.UrlTitles[j];
                             }
-                            urls2.Add(item2);
+                            urls.Add(linkItem);
                             idc++;
                         }
 
@@ -97,11 +97,11 @@ namespace HelixIEAddon.Source_Files
 
             // The file is written only if at least one link exists. With buttons alone, no file is
             // written and nothing is purged.
-            if (urls2.Count > 0)
+            if (urls.Count > 0)
             {
                 JsonSerializer jserializer = new JsonSerializer();
 
-                string jsonText = JavaScriptConvert.SerializeObject(b2);
+                string jsonText = JavaScriptConvert.SerializeObject(bookmark);
 
                 StreamWriter writer = null;
 
