@@ -37,7 +37,6 @@ namespace HelixIEAddon.Source_Files
                 for (int i = 0; i < cbd.Length; i++)
                 {
                     CustomButtonData cbData = cbd[i];
-                    String title = cbData.Name;
 
 
                     // Buttons with ImageIndex 0 to 4 are skipped and take no id.
@@ -99,8 +98,6 @@ namespace HelixIEAddon.Source_Files
             // written and nothing is purged.
             if (urls.Count > 0)
             {
-                JsonSerializer jserializer = new JsonSerializer();
-
                 string jsonText = JavaScriptConvert.SerializeObject(bookmark);
 
                 StreamWriter writer = null;
