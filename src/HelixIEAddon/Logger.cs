@@ -57,10 +57,10 @@ namespace HelixIEAddon
             Write(lines);
         }
 
-        public static void debug(string messsage, Hashtable hashtable)
+        public static void debug(string message, Hashtable hashtable)
         {
             StringBuilder sb = new StringBuilder();
-            sb.Append(messsage);
+            sb.Append(message);
             // Each entry gets its own line. The first key follows the message directly, with no
             // separator.
             foreach (DictionaryEntry de in hashtable)
@@ -90,11 +90,11 @@ namespace HelixIEAddon
             StreamWriter writer =null;
             try
             {
-                String tread = Thread.CurrentThread.ManagedThreadId.ToString(); 
+                String threadId = Thread.CurrentThread.ManagedThreadId.ToString(); 
                 String timeStamp = DateTime.Now.ToLongTimeString();
                 // Append mode keeps the earlier lines from this process.
                 writer = new StreamWriter(logurl, true);
-                writer.WriteLine("Thread: " + tread +" : time: "+timeStamp+" "+ lines);
+                writer.WriteLine("Thread: " + threadId +" : time: "+timeStamp+" "+ lines);
                
             }
 
